@@ -40,8 +40,7 @@ namespace Luminar.Core.Documents
             // The entry assembly is null when started from unmanaged code; the fallback then
             // yields "1.0.0".
             var version = Assembly.GetEntryAssembly()?.GetName()?.Version ?? new Version("1.0.0.0");
-            return string.Concat(string.Format("{0}.", version.Major), string.Format("{0}.", version.Minor),
-                string.Format("{0}", version.Build));
+            return string.Format("{0}.{1}.{2}", version.Major, version.Minor, version.Build);
         }
     }
 }
